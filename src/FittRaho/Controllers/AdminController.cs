@@ -1,0 +1,55 @@
+using FittRaho.Models;
+using System.IO;
+using System.Web;
+using System.Web.Mvc;
+namespace FittRaho.Controllers
+{
+    public class AdminController : Controller
+    {
+        IFitRaho ft;
+        public AdminController(IFitRaho fitraho)
+        {
+            ft = fitraho;
+        }
+        public ActionResult AdminView()
+        {
+            return View();
+        }
+        [HttpPost]
+        public ActionResult UploadExrcs(HttpPostedFileBase file1, HttpPostedFileBase file2, HttpPostedFileBase file3)
+        {
+            Exercise e = new Exercise();
+            string muscle = Request.Form["Muscle"];
+            e.ExerciseN=muscle;
+            string exrcs = Request.Form["Exercise"];
+            e.name = exrcs;
+            var filename1 = Path.GetFileName(file1.FileName);
+            var filename2 = Path.GetFileName(file2.FileName);
+            var filename3 = Path.GetFileName(file3.FileName);
+
+            var savePath1 = Path.Combine(Server.MapPath("~/images/Exercises/" + muscle), filename1);
+            var savePath2 = Path.Combine(Server.MapPath("~/images/Exercises/" + muscle), filename2);
+            var savePath3 = Path.Combine(Server.MapPath("~/videos/Exercises/" + muscle), filename3);
+            string path = Server.MapPath("~/images/Exercises/" + muscle);
+            bool exists = Directory.Exists(path);
+            if (!exists)
+            {
+                Directory.CreateDirectory(path);
+            }
+            string path1 = Server.MapPath("~/videos/Exercises/" + muscle);
+            bool existss = Directory.Exists(path1);
+            if (!existss)
+            {
+                Directory.CreateDirectory(path1);
+            }
+            file1.SaveAs(savePath1);
+            file2.SaveAs(savePath2);
+            file3.SaveAs(savePath3);
+            e.image1 ="/Images/Exercises/" + muscle + "/" + filename1;
+            e.image2 = "/Images/Exercises/" + muscle + "/" + filename2;
+            e.video = "/Videos/Exercises/" + muscle + "/" + filename3;
+            ft.insertExercise(e);
+            return View("AdminView");
+        }
+    }
+}
