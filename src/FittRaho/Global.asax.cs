@@ -1,0 +1,16 @@
+using FittRaho.Controllers;
+using FittRaho.Models;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Routing;
+namespace FittRaho
+{
+    public class MvcApplication : HttpApplication
+    {
+        protected void Application_Start()
+        {
+            RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}", new { controller = "Admin", action = "AdminView", id = UrlParameter.Optional });
+            DependencyResolver.SetResolver(t => t == typeof(AdminController) ? new AdminController(new FitRaho()) : null, t => new object[0]);
+        }
+    }
+}

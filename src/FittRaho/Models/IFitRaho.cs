@@ -1,0 +1,7 @@
+namespace FittRaho.Models
+{
+    public interface IFitRaho
+    {
+        void insertExercise(Exercise e);
+    }
+}
