@@ -45,9 +45,9 @@ namespace FittRaho.Controllers
             file1.SaveAs(savePath1);
             file2.SaveAs(savePath2);
             file3.SaveAs(savePath3);
-            e.image1 ="/Images/Exercises/" + muscle + "/" + filename1;
-            e.image2 = "/Images/Exercises/" + muscle + "/" + filename2;
-            e.video = "/Videos/Exercises/" + muscle + "/" + filename3;
+            e.image1 ="/images/Exercises/" + muscle + "/" + filename1;
+            e.image2 = "/images/Exercises/" + muscle + "/" + filename2;
+            e.video = "/videos/Exercises/" + muscle + "/" + filename3;
             ft.insertExercise(e);
             return View("AdminView");
         }
