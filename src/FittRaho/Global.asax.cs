@@ -9,7 +9,7 @@ namespace FittRaho
     {
         protected void Application_Start()
         {
-            RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}", new { controller = "Admin", action = "AdminView", id = UrlParameter.Optional });
+            RouteTable.Routes.MapRoute("Default", "{controller}/{action}", new { controller = "Admin", action = "AdminView" });
             DependencyResolver.SetResolver(t => t == typeof(AdminController) ? new AdminController(new FitRaho()) : null, t => new object[0]);
         }
     }

@@ -1,5 +1,6 @@
 using FittRaho.Models;
 using System.IO;
+using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 namespace FittRaho.Controllers
@@ -19,10 +20,17 @@ namespace FittRaho.Controllers
         public ActionResult UploadExrcs(HttpPostedFileBase file1, HttpPostedFileBase file2, HttpPostedFileBase file3)
         {
             Exercise e = new Exercise();
-            string muscle = Request.Form["Muscle"];
+            string muscle = Path.GetFileName(Request.Form["Muscle"])?.Trim('.');
             e.ExerciseN=muscle;
             string exrcs = Request.Form["Exercise"];
             e.name = exrcs;
+            foreach (var file in new[] { file1, file2, file3 })
+            {
+                if (file == null || !new[] { ".jpg", ".jpeg", ".png", ".gif", ".mp4" }.Contains(Path.GetExtension(file.FileName).ToLower()))
+                {
+                    return new HttpStatusCodeResult(400);
+                }
+            }
             var filename1 = Path.GetFileName(file1.FileName);
             var filename2 = Path.GetFileName(file2.FileName);
             var filename3 = Path.GetFileName(file3.FileName);
