@@ -1,1 +1,1 @@
-create table Exercise (ExerciseN text, name text, image1 text, image2 text, video text);
+create table Exercise (muscle text, name text, image1 text, image2 text, video text);

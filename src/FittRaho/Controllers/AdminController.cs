@@ -21,7 +21,7 @@ namespace FittRaho.Controllers
         {
             Exercise e = new Exercise();
             string muscle = Path.GetFileName(Request.Form["Muscle"])?.Trim('.');
-            e.ExerciseN=muscle;
+            e.muscle=muscle;
             string exrcs = Request.Form["Exercise"];
             e.name = exrcs;
             foreach (var file in new[] { file1, file2, file3 })

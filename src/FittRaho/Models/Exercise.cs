@@ -2,7 +2,7 @@ namespace FittRaho.Models
 {
     public class Exercise
     {
-        public string ExerciseN { get; set; }
+        public string muscle { get; set; }
         public string name { get; set; }
         public string image1 { get; set; }
         public string image2 { get; set; }

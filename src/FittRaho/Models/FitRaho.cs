@@ -10,7 +10,7 @@ namespace FittRaho.Models
                 con.Open();
                 var cmd = con.CreateCommand();
                 cmd.CommandText = "insert into Exercise values (?, ?, ?, ?, ?)";
-                foreach (var value in new[] { e.ExerciseN, e.name, e.image1, e.image2, e.video })
+                foreach (var value in new[] { e.muscle, e.name, e.image1, e.image2, e.video })
                 {
                     cmd.Parameters.Add(new SqliteParameter { Value = value });
                 }
