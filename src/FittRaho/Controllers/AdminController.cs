@@ -22,8 +22,7 @@ namespace FittRaho.Controllers
             Exercise e = new Exercise();
             string muscle = Path.GetFileName(Request.Form["Muscle"])?.Trim('.');
             e.muscle=muscle;
-            string exrcs = Request.Form["Exercise"];
-            e.name = exrcs;
+            e.name = Request.Form["Exercise"];
             foreach (var file in new[] { file1, file2, file3 })
             {
                 if (file == null || !new[] { ".jpg", ".jpeg", ".png", ".gif", ".mp4" }.Contains(Path.GetExtension(file.FileName).ToLower()))
