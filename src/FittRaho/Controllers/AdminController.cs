@@ -43,11 +43,11 @@ namespace FittRaho.Controllers
             {
                 Directory.CreateDirectory(path);
             }
-            string path1 = Server.MapPath("~/videos/Exercises/" + muscle);
-            bool existss = Directory.Exists(path1);
-            if (!existss)
+            string videoPath = Server.MapPath("~/videos/Exercises/" + muscle);
+            bool videoExists = Directory.Exists(videoPath);
+            if (!videoExists)
             {
-                Directory.CreateDirectory(path1);
+                Directory.CreateDirectory(videoPath);
             }
             file1.SaveAs(savePath1);
             file2.SaveAs(savePath2);
