@@ -1,6 +1,7 @@
 using FittRaho.Models;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Web;
 using System.Web.Mvc;
 namespace FittRaho.Controllers
@@ -27,7 +28,7 @@ namespace FittRaho.Controllers
             {
                 if (file == null || !new[] { ".jpg", ".jpeg", ".png", ".gif", ".mp4" }.Contains(Path.GetExtension(file.FileName).ToLower()))
                 {
-                    return new HttpStatusCodeResult(400);
+                    return new HttpStatusCodeResult((int)HttpStatusCode.BadRequest);
                 }
             }
             var filename1 = Path.GetFileName(file1.FileName);
